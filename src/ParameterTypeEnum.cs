@@ -1,0 +1,15 @@
+namespace DeployReport.ReportExecution2005 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/2005/06/30/reporting/reportingservices")]
+    public enum ParameterTypeEnum {
+        
+        Boolean,
+        
+        DateTime,
+        
+        Integer,
+        
+        Float,
+        
+        String,
+    }
+}
